@@ -1,0 +1,42 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace LorroRix.DB
+{
+    using LorroRix.DB.MetaData;
+    [MetadataType(typeof(CountryMetaData))]
+    public partial class Country : ObjectBase
+    {
+    }
+}
+
+namespace LorroRix.DB.MetaData
+{
+    /// <summary>
+    /// Display hints for Country. Codes other than ISO are hidden from generated views.
+    /// </summary>
+    public class CountryMetaData
+    {
+        [Display(AutoGenerateField = false)]
+        public int CountryId { get; set; }
+
+        [Display(AutoGenerateField = true, Name = "Name", ShortName = "Name", Order = 0)]
+        public string Name { get; set; }
+
+        [Display(AutoGenerateField = true, Name = "Friendly Name", ShortName = "F. Name", Order = 1)]
+        public string FriendlyName { get; set; }
+
+        [Display(AutoGenerateField = true, Name = "ISO", ShortName = "ISO", Order = 2)]
+        public string ISO { get; set; }
+
+        [Display(AutoGenerateField = false)]
+        public string ISO3 { get; set; }
+
+        [Display(AutoGenerateField = false)]
+        public Nullable<int> CountryCode { get; set; }
+
+        [Display(AutoGenerateField = false)]
+        public Nullable<int> PhoneCode { get; set; }
+    }
+}
