@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
 using System.ComponentModel.DataAnnotations;
-using LorroRix.Utils.Copy;
 using LorroRix.DB.MetaData;
 using LorroRix.Utils;
-using LorroRix.Utils.Enums;
 
 namespace LorroRix.DB
 {

@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using LorroRix.Utils.Copy;
 using LorroRix.DB.MetaData;
 using LorroRix.Utils;
-using LorroRix.Utils.Enums;
 
 namespace LorroRix.DB
 {

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using LorroRix.Utils.Copy;
 using LorroRix.DB.MetaData;
 
 namespace LorroRix.DB

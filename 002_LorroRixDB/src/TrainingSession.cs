@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using LorroRix.Utils.Copy;
 using LorroRix.DB.MetaData;
 using LorroRix.Utils;
 using LorroRix.Utils.Enums;

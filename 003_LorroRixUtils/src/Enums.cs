@@ -1,7 +1,6 @@
 using System.ComponentModel;
 
-namespace LorroRix.Utils {
-    public class Enums {
+namespace LorroRix.Utils.Enums {
 
         public enum Condition {
             DirectedLeft,
@@ -109,4 +108,3 @@ namespace LorroRix.Utils {
             Madam
         }
     }
-}
