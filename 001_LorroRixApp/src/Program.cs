@@ -1,4 +1,3 @@
-using LorroRix.Utils.Helpers;
 using Microsoft.VisualBasic.ApplicationServices;
 using System;
 using System.Diagnostics;

@@ -84,14 +84,14 @@ namespace LorroRix.App
 
             // Only the test of this type flagged as the session diagnosis is reported. If several
             // are flagged, the first one wins.
-            var dwTest = Session.Tests.Where(x => x.TestType == TestType.DichoticWords.ToString("G") && x.IsSessionDiagnosis).FirstOrDefault();
+            var dwTest = Session.Tests.Where(x => x.TestType == TestType.DWT.ToString("G") && x.IsSessionDiagnosis).FirstOrDefault();
             var dwDiagnosis = (Diagnosis)Enum.Parse(typeof(Diagnosis), dwTest.Diagnosis);
             var dwEarAdvantage = (EarAdvantage)Enum.Parse(typeof(EarAdvantage), dwTest.EarAdvantage);
             dwTest.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(dwDiagnosis, dwEarAdvantage);
             // Age is capped at 12 for the norm lookup, so a 15-year-old gets the age-12 norm.
             var dwNorm = dbContext.Norms.GetNorm(1, dwTest.TestType, dwTest.Session.Client.Gender, dwTest.AgeInYears > 12 ? 12 : dwTest.AgeInYears);
 
-            var rdTest = Session.Tests.Where(x => x.TestType == TestType.RandomDigits.ToString("G") && x.IsSessionDiagnosis).FirstOrDefault();
+            var rdTest = Session.Tests.Where(x => x.TestType == TestType.RDDT.ToString("G") && x.IsSessionDiagnosis).FirstOrDefault();
             var rdDiagnosis = (Diagnosis)Enum.Parse(typeof(Diagnosis), rdTest.Diagnosis);
             var rdEarAdvantage = (EarAdvantage)Enum.Parse(typeof(EarAdvantage), rdTest.EarAdvantage);
             rdTest.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(rdDiagnosis, rdEarAdvantage);

@@ -9,6 +9,7 @@ using LorroRix.Models;
 using Newtonsoft.Json;
 
 using Microsoft.VisualBasic.Logging;
+using Application = LorroRix.App.Utilities.Application;
 
 namespace LorroRix.App
 {

@@ -142,7 +142,7 @@ namespace LorroRix.App
             // 
             // swapLeftForRightCheckBox
             // 
-            this.swapLeftForRightCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("CheckState", this.testBindingSource, "SwapLeftForRight", true));
+            this.swapLeftForRightCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.testBindingSource, "SwapLeftForRight", true));
             this.swapLeftForRightCheckBox.Location = new System.Drawing.Point(9, 199);
             this.swapLeftForRightCheckBox.Name = "swapLeftForRightCheckBox";
             this.swapLeftForRightCheckBox.Size = new System.Drawing.Size(200, 24);

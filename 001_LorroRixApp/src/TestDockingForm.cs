@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using System.Xml;
 using LorroRix.App.Utilities;
 using Enums = LorroRix.Utils.Enums;
-using LorroRix.Utils.Extensions;
 using System.Threading.Tasks;
 
 namespace LorroRix.App
@@ -72,6 +71,9 @@ namespace LorroRix.App
             }            
 
             testBindingSource.DataSource = _test;            
+            // Mono's BindingSource drops the designer's "Scores" DataMember, so the score grid is
+            // given the scores directly.
+            scoresBindingSource.DataSource = _test.Scores;
 
             // LoadTestControls must run before displayDiagnosis, because CalculateTestScores reads
             // the item controls from the panel. With an empty panel, no scores are computed.
@@ -86,9 +88,9 @@ namespace LorroRix.App
             {
                 OptionIndex = 1,
                 Test = _test,
-                EarAdvantageRating = Enums.EarRating.norm.ToString("G"),
-                LeftRating = Enums.EarRating.norm.ToString("G"),
-                RightRating = Enums.EarRating.norm.ToString("G")
+                EarAdvantageRating = Enums.EarRating.Normal.ToString("G"),
+                LeftRating = Enums.EarRating.Normal.ToString("G"),
+                RightRating = Enums.EarRating.Normal.ToString("G")
             };
 
             _test.Scores.Add(score);
@@ -109,7 +111,7 @@ namespace LorroRix.App
             // Key and Value are both the enum name, so SelectedValue binds to the string TestType.
             // The test type comes from the template and can't be changed here.
             comboBox1.DataSource = Enum.GetValues(typeof(Enums.TestType))
-                .Cast<Enums.TestType>().Select(p => new d<string, string>(p.ToString(), p.ToString())).ToList();
+                .Cast<Enums.TestType>().Select(p => new KeyValuePair<string, string>(p.ToString(), p.ToString())).ToList();
 
             comboBox2.DisplayMember = "Value";
             comboBox2.ValueMember = "Key";
@@ -117,7 +119,10 @@ namespace LorroRix.App
             comboBox2.Enabled = (_test.TestType == "DWT");
 
             comboBox2.DataSource = Enum.GetValues(typeof(Enums.Condition))
-                .Cast<Enums.Condition>().Select(p => new d<string, string>(p.ToString(), p.ToString())).ToList();
+                .Cast<Enums.Condition>().Select(p => new KeyValuePair<string, string>(p.ToString(), p.ToString())).ToList();
+            // With no condition chosen Mono pushes DBNull, which the string refuses, and the form then
+            // can't close; .NET pushes null.
+            comboBox2.DataBindings["SelectedValue"].DataSourceNullValue = null;
 
             swapLeftForRightCheckBox.CheckedChanged += new System.EventHandler(swapLeftForRightCheckBox_CheckedChanged);
 
@@ -303,9 +308,9 @@ namespace LorroRix.App
 
         private void DiagnoseTest(Test test)
         {
-            // RWT is judged on the option-1 score row and every other test type on the option-2
+            // DWT is judged on the option-1 score row and every other test type on the option-2
             // row. The other rows never feed the diagnosis.
-            int optionIndex = test.TestType == Enums.TestType.RWT.ToString("G") ? 1 : 2;
+            int optionIndex = test.TestType == Enums.TestType.DWT.ToString("G") ? 1 : 2;
 
             var score = test.Scores.Where(x => x.OptionIndex == optionIndex).FirstOrDefault();
 
@@ -344,42 +349,42 @@ namespace LorroRix.App
             decimal evaluateThisEarScore = earAdvantage == Enums.EarAdvantage.Left ? score.LeftScorePercentage : score.RightScorePercentage;
             decimal evaluateOtherEarScore = earAdvantage == Enums.EarAdvantage.Left ? score.RightScorePercentage : score.LeftScorePercentage;
 
-            var evaluateThisEarRating = Enums.EarRating.norm;
-            var evaluateOtherEarRating = Enums.EarRating.norm;
+            var evaluateThisEarRating = Enums.EarRating.Normal;
+            var evaluateOtherEarRating = Enums.EarRating.Normal;
 
             // The advantaged ear is checked against LowDomEar and the other ear against
-            // LowNonDomEar. Both low gives Cortical if the advantage exceeds HighEarAdv, otherwise
-            // PotentialCortical. Only the advantaged ear low gives Customary or Norm. Only the
-            // other ear low gives Callosal or Customary. Neither low gives Callosal or Norm. The
+            // LowNonDomEar. Both low gives AMBDD if the advantage exceeds HighEarAdv, otherwise
+            // DD. Only the advantaged ear low gives INC or WNL. Only the
+            // other ear low gives AMB or INC. Neither low gives AMB or WNL. The
             // comparisons are strict, so a score equal to a limit counts as within it.
             if (evaluateThisEarScore < (decimal)_norm.LowDomEar)
             {
-                evaluateThisEarRating = Enums.EarRating.outside;
+                evaluateThisEarRating = Enums.EarRating.Abnormal;
                 if (evaluateOtherEarScore < (decimal)_norm.LowNonDomEar)
                 {
-                    evaluateOtherEarRating = Enums.EarRating.outside;
+                    evaluateOtherEarRating = Enums.EarRating.Abnormal;
                     if (test.EarAdvantagePercentage > (decimal)_norm.HighEarAdv)
                     {
-                        test.Diagnosis = Enums.Diagnosis.Cortical.ToString("G");
-                        test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.Cortical, earAdvantage);
+                        test.Diagnosis = Enums.Diagnosis.AMBDD.ToString("G");
+                        test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.AMBDD, earAdvantage);
                     }
                     else
                     {
-                        test.Diagnosis = Enums.Diagnosis.PotentialCortical.ToString("G");
-                        test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.PotentialCortical, earAdvantage);
+                        test.Diagnosis = Enums.Diagnosis.DD.ToString("G");
+                        test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.DD, earAdvantage);
                     }
                 }
                 else
                 {
                     if (test.EarAdvantagePercentage > (decimal)_norm.HighEarAdv)
                     {
-                        test.Diagnosis = Enums.Diagnosis.Customary.ToString("G");
-                        test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.Customary, earAdvantage);
+                        test.Diagnosis = Enums.Diagnosis.INC.ToString("G");
+                        test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.INC, earAdvantage);
                     }
                     else
                     {
-                        test.Diagnosis = Enums.Diagnosis.Norm.ToString("G");
-                        test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.Norm, earAdvantage);
+                        test.Diagnosis = Enums.Diagnosis.WNL.ToString("G");
+                        test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.WNL, earAdvantage);
                     }
                 }
             }
@@ -387,29 +392,29 @@ namespace LorroRix.App
             {
                 if (evaluateOtherEarScore < (decimal)_norm.LowNonDomEar)
                 {
-                    evaluateOtherEarRating = Enums.EarRating.outside;
+                    evaluateOtherEarRating = Enums.EarRating.Abnormal;
                     if (test.EarAdvantagePercentage > (decimal)_norm.HighEarAdv)
                     {
-                        test.Diagnosis = Enums.Diagnosis.Callosal.ToString("G");
-                        test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.Callosal, earAdvantage);
+                        test.Diagnosis = Enums.Diagnosis.AMB.ToString("G");
+                        test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.AMB, earAdvantage);
                     }
                     else
                     {
-                        test.Diagnosis = Enums.Diagnosis.Customary.ToString("G");
-                        test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.Customary, earAdvantage);
+                        test.Diagnosis = Enums.Diagnosis.INC.ToString("G");
+                        test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.INC, earAdvantage);
                     }
                 }
                 else
                 {
                     if (test.EarAdvantagePercentage > (decimal)_norm.HighEarAdv)
                     {
-                        test.Diagnosis = Enums.Diagnosis.Callosal.ToString("G");
-                        test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.Callosal, earAdvantage);
+                        test.Diagnosis = Enums.Diagnosis.AMB.ToString("G");
+                        test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.AMB, earAdvantage);
                     }
                     else
                     {
-                        test.Diagnosis = Enums.Diagnosis.Norm.ToString("G");
-                        test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.Norm, earAdvantage);
+                        test.Diagnosis = Enums.Diagnosis.WNL.ToString("G");
+                        test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.WNL, earAdvantage);
                     }
                 }
             }
@@ -418,7 +423,7 @@ namespace LorroRix.App
             // columns.
             score.LeftRating = earAdvantage == Enums.EarAdvantage.Left ? evaluateThisEarRating.ToString("G") : evaluateOtherEarRating.ToString("G");
             score.RightRating = earAdvantage == Enums.EarAdvantage.Right ? evaluateThisEarRating.ToString("G") : evaluateOtherEarRating.ToString("G");
-            score.EarAdvantageRating = test.EarAdvantagePercentage > (decimal)_norm.HighEarAdv ? Enums.EarRating.outside.ToString("G") : Enums.EarRating.norm.ToString("G");
+            score.EarAdvantageRating = test.EarAdvantagePercentage > (decimal)_norm.HighEarAdv ? Enums.EarRating.Abnormal.ToString("G") : Enums.EarRating.Normal.ToString("G");
         }
 
         private void CalculateTestScores(Test test)
@@ -439,9 +444,9 @@ namespace LorroRix.App
                     {
                         score = new Score() {
                             OptionIndex = opt,
-                            EarAdvantageRating = Enums.EarRating.norm.ToString("G"),
-                            LeftRating = Enums.EarRating.norm.ToString("G"),
-                            RightRating = Enums.EarRating.norm.ToString("G")
+                            EarAdvantageRating = Enums.EarRating.Normal.ToString("G"),
+                            LeftRating = Enums.EarRating.Normal.ToString("G"),
+                            RightRating = Enums.EarRating.Normal.ToString("G")
                         };
 
                         test.Scores.Add(score);

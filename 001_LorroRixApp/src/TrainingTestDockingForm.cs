@@ -229,7 +229,7 @@ namespace LorroRix.App
 
             if (score.EarAdvantagePercentage == 0)
             {
-                score.EarAdvantage = EarAdvantageKind.Absent.ToString("G");
+                score.EarAdvantage = EarAdvantageKind.None.ToString("G");
             }
             else if (score.EarAdvantagePercentage < 0)
             {
@@ -261,7 +261,7 @@ namespace LorroRix.App
             RightHorizontalGauge.GaugeValue = rightRate;
 
             var diff = leftRate - rightRate;
-            var earAdvantage = EarAdvantageKind.Absent;
+            var earAdvantage = EarAdvantageKind.None;
 
             if (diff < 0)
             {
@@ -372,7 +372,7 @@ namespace LorroRix.App
                 // must stay in the grid even though it is not visible.
                 var ea = (string) scoresDataGridView.Rows[e.RowIndex].Cells["EarAdvantage"].Value;
 
-                if (ea == EarAdvantageKind.Absent.ToString("G"))
+                if (ea == EarAdvantageKind.None.ToString("G"))
                 {
                     e.CellStyle.ForeColor = System.Drawing.Color.FromKnownColor(System.Drawing.KnownColor.ControlText);
                 }

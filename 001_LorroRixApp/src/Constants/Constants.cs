@@ -1,6 +1,6 @@
 namespace LorroRix.App.Constants
 {
-    using LorroRix.Utils;
+    using Enums = LorroRix.Utils.Enums;
     using System.Collections.Generic;
     using System.IO;
 
