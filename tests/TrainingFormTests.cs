@@ -174,6 +174,8 @@ namespace LorroRix.Tests
                 var score = Score(reopened);
                 Assert.Equal((2, 1, 1, "None"), (score.TotalOptions, score.LeftSelectedOptions, score.RightSelectedOptions, score.EarAdvantage));
                 Assert.Equal((50m, 50m, 0m), (score.LeftScorePercentage, score.RightScorePercentage, score.EarAdvantagePercentage));
+                var row = Get<DataGridView>(reopened, "scoresDataGridView").Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal((P(50), P(50)), (row.Cells["LeftScorePercentage"].FormattedValue, row.Cells["RightScorePercentage"].FormattedValue));
                 Assert.Empty(Ui.Answer(DialogResult.No, reopened.Close));
             });
         }

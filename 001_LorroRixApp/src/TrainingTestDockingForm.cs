@@ -59,6 +59,9 @@ namespace LorroRix.App
             }
 
             trainingTestBindingSource.DataSource = _trainingTest;
+            // Mono's BindingSource drops the designer's "TrainingScores" DataMember, so the score
+            // grid is given the scores directly.
+            trainingScoresBindingSource.DataSource = _trainingTest.TrainingScores;
             windowsAudioPlayer1.AudioFileURL = _trainingTest.AudioTrack;
             LeftHorizontalGauge.BackgroundColour = System.Drawing.Color.Transparent;
             RightHorizontalGauge.BackgroundColour = System.Drawing.Color.Transparent;
