@@ -80,7 +80,7 @@ namespace LorroRix.DB
         /// </summary>
         public void UpdateAppVersion(string versionString, int versionNumber, DateTime updateDateTimeUtc)
         {
-            var updatedOnUtc = DateTime.UtcNow;
+            var updatedOnUtc = updateDateTimeUtc;
             // Truncates to whole seconds. For example, 12:00:05.734 becomes 12:00:05.
             updatedOnUtc = updatedOnUtc.AddTicks(-(updatedOnUtc.Ticks % TimeSpan.TicksPerSecond));
 
@@ -141,7 +141,7 @@ namespace LorroRix.DB
                     Trace.TraceError("SQL Exception: " + ex.ToString());
                 }
 
-                cmd = null;
+                cmd.Dispose();
 
                 if (conn.State == ConnectionState.Open)
                 {
@@ -182,7 +182,7 @@ namespace LorroRix.DB
                         }
                     }
 
-                    cmd = null;
+                    cmd.Dispose();
 
                     if (conn.State == ConnectionState.Open)
                     {
