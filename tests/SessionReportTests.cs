@@ -121,6 +121,9 @@ namespace LorroRix.Tests
         {
             var oneTest = SaveSession("AMB", "Right", DiagnosedTest("DWT", "AMB", Score(1, 60, 95)));
             var undiagnosed = SaveSession(null, null, DiagnosedTest("DWT", "AMB"), DiagnosedTest("RDDT", "DD"));
+            var unflaggedRddt = DiagnosedTest("RDDT", "DD");
+            unflaggedRddt.IsSessionDiagnosis = false;
+            var noRddt = SaveSession("AMB", "Right", DiagnosedTest("DWT", "AMB"), unflaggedRddt);
 
             var first = Open(oneTest.SessionId);
             var second = Open(undiagnosed.SessionId);
@@ -129,6 +132,9 @@ namespace LorroRix.Tests
             Assert.Null(first.Text);
             Assert.Equal(new[] { "Report Problem: A session diagnosis is required before a report can be run." }, second.Boxes);
             Assert.Null(second.Text);
+            var third = Open(noRddt.SessionId);
+            Assert.Equal(new[] { "Report Problem: A diagnosed RDDT test marked as session diagnosis is required to run a report." }, third.Boxes);
+            Assert.Null(third.Text);
         }
     }
 }

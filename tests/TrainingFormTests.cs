@@ -177,6 +177,12 @@ namespace LorroRix.Tests
                 var row = Get<DataGridView>(reopened, "scoresDataGridView").Rows.Cast<DataGridViewRow>().Single();
                 Assert.Equal((P(50), P(50)), (row.Cells["LeftScorePercentage"].FormattedValue, row.Cells["RightScorePercentage"].FormattedValue));
                 Assert.Empty(Ui.Answer(DialogResult.No, reopened.Close));
+
+                // The shown stored score is no answer: the running rate counts this form's answers only.
+                var again = Show(id, 0);
+                Answer(again, true, false);
+                Assert.Equal(100, Get<HorizontalGauge>(again, "LeftHorizontalGauge").GaugeValue, 3);
+                CloseWithout(again);
             });
         }
 

@@ -30,10 +30,9 @@ namespace LorroRix.App
             AppDomain.CurrentDomain.UnhandledException += new System.UnhandledExceptionEventHandler(UnhandledExceptionHandler);
 
            // Runs setup on a thread-pool thread while the splash and main window start, so the UI
-           // does not wait for it. If setup throws, reading t.Result in the continuation throws
-           // again inside that continuation task, and since no code observes that task, neither
-           // exception handler sees it.
-           var startupTask = Task.Factory.StartNew(() => new Startup().SetupApplication()).ContinueWith(t=> { Trace.TraceInformation("Startup tasks completed: " + t.Result.ToString()); });
+           // does not wait for it. If setup throws, the continuation hands the error to the
+           // unhandled exception handler, which logs it and exits.
+           var startupTask = Task.Factory.StartNew(() => new Startup().SetupApplication()).ContinueWith(t=> { if (t.IsFaulted) UnhandledExceptionHandler(t, new System.UnhandledExceptionEventArgs(t.Exception, false)); else Trace.TraceInformation("Startup tasks completed: " + t.Result.ToString()); });
             // Blocks until the application shuts down. The base class shows the splash screen,
             // then the main form, and it uses the STA thread marked on Main.
             new SplashScreenUsingVBFramework().Run(args);

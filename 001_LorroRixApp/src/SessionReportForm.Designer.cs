@@ -44,6 +44,7 @@ namespace LorroRix.App
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Evaluation Report Form";
             this.Load += new System.EventHandler(this.SessionReportForm_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SessionReportForm_FormClosing);
             this.ResumeLayout(false);
 
         }

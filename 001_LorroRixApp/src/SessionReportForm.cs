@@ -85,6 +85,14 @@ namespace LorroRix.App
             // Only the test of this type flagged as the session diagnosis is reported. If several
             // are flagged, the first one wins.
             var dwTest = Session.Tests.Where(x => x.TestType == TestType.DWT.ToString("G") && x.IsSessionDiagnosis).FirstOrDefault();
+            if (dwTest == null || dwTest.Diagnosis == null)
+            {
+                if (MessageBox.Show("A diagnosed DWT test marked as session diagnosis is required to run a report.", "Report Problem", MessageBoxButtons.OK, MessageBoxIcon.Warning) == DialogResult.OK)
+                {
+                    this.Close();
+                }
+                return;
+            }
             var dwDiagnosis = (Diagnosis)Enum.Parse(typeof(Diagnosis), dwTest.Diagnosis);
             var dwEarAdvantage = (EarAdvantage)Enum.Parse(typeof(EarAdvantage), dwTest.EarAdvantage);
             dwTest.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(dwDiagnosis, dwEarAdvantage);
@@ -92,6 +100,14 @@ namespace LorroRix.App
             var dwNorm = dbContext.Norms.GetNorm(1, dwTest.TestType, dwTest.Session.Client.Gender, dwTest.AgeInYears > 12 ? 12 : dwTest.AgeInYears);
 
             var rdTest = Session.Tests.Where(x => x.TestType == TestType.RDDT.ToString("G") && x.IsSessionDiagnosis).FirstOrDefault();
+            if (rdTest == null || rdTest.Diagnosis == null)
+            {
+                if (MessageBox.Show("A diagnosed RDDT test marked as session diagnosis is required to run a report.", "Report Problem", MessageBoxButtons.OK, MessageBoxIcon.Warning) == DialogResult.OK)
+                {
+                    this.Close();
+                }
+                return;
+            }
             var rdDiagnosis = (Diagnosis)Enum.Parse(typeof(Diagnosis), rdTest.Diagnosis);
             var rdEarAdvantage = (EarAdvantage)Enum.Parse(typeof(EarAdvantage), rdTest.EarAdvantage);
             rdTest.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(rdDiagnosis, rdEarAdvantage);

@@ -187,9 +187,9 @@ namespace LorroRix.App
             _test.SwapLeftForRight = checkBox.Checked;
 
             LoadTestControls(_test);
-            // The scores are recalculated here, but the diagnosis isn't refreshed until the next
-            // displayDiagnosis call.
-            CalculateTestScores(_test);
+            // The scores, the diagnosis and the ear advantage are evaluated again for the swapped
+            // sides.
+            displayDiagnosis();
 
             // Swapping only relabels the responses. The physical outputs still have to be swapped
             // by hand.
@@ -204,8 +204,9 @@ namespace LorroRix.App
             if (_context.ChangeTracker.HasChanges())
             {
                 // The progress dialog runs modally on another thread, so it is closed through
-                // Invoke. That close is skipped if its handle doesn't exist yet.
+                // Invoke. The save waits for its handle, so that close always finds it.
                 Task.Factory.StartNew(() => _progressDialog.ShowDialog());
+                System.Threading.SpinWait.SpinUntil(() => _progressDialog.IsHandleCreated);
 
                 // The diagnosis is recomputed first so the saved values match the current
                 // checkboxes.
@@ -533,8 +534,9 @@ namespace LorroRix.App
                 }
 
                 TestSaved(sender, e);
-                CloseForm();
             }
+
+            CloseForm();
         }
 
         private void CloseForm()

@@ -67,11 +67,14 @@ namespace LorroRix.App
             RightHorizontalGauge.BackgroundColour = System.Drawing.Color.Transparent;
 
             CalculateScore(_trainingTest.TrainingScores.Where(g => g.OptionIndex == 1).FirstOrDefault());
+            // Showing the stored score is no answer, so the running histories start empty.
+            _leftScore.Clear();
+            _rightScore.Clear();
         }
 
         /// <summary>
-        /// These histories feed the running gauges. They are filled only in CalculateScore, so they
-        /// start empty for each opened form.
+        /// These histories feed the running gauges. They are filled in CalculateScore and emptied
+        /// once the opened test's stored score is shown, so they hold this form's answers only.
         /// </summary>
         private List<bool> _leftScore = new List<bool>();
         private List<bool> _rightScore = new List<bool>();
@@ -181,9 +184,9 @@ namespace LorroRix.App
                         return;
                     }
                 }
-
-                CloseForm();
             }
+
+            CloseForm();
         }
 
         private void CloseForm()
