@@ -41,11 +41,11 @@ namespace LorroRix.App
             this.noteTextBox = new System.Windows.Forms.TextBox();
             this.swapLeftForRightCheckBox = new System.Windows.Forms.CheckBox();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
-            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.testTypeComboBox = new System.Windows.Forms.ComboBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.label4 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
-            this.comboBox3 = new System.Windows.Forms.ComboBox();
+            this.clinicianComboBox = new System.Windows.Forms.ComboBox();
             this.clinicianBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.txtDiagnosis = new System.Windows.Forms.TextBox();
             this.txtEarAdvantage = new System.Windows.Forms.TextBox();
@@ -58,7 +58,7 @@ namespace LorroRix.App
             this.EarAdvantage = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.scoresBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.label1 = new System.Windows.Forms.Label();
-            this.comboBox2 = new System.Windows.Forms.ComboBox();
+            this.conditionComboBox = new System.Windows.Forms.ComboBox();
             this.lblClientAge = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.windowsAudioPlayer1 = new LorroRix.App.WindowsAudioPlayer();
@@ -67,7 +67,7 @@ namespace LorroRix.App
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.ToolStripDropDownButton1 = new System.Windows.Forms.ToolStripDropDownButton();
             this.calibrateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.selectAudioTrackToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.closeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveToolStrip = new System.Windows.Forms.ToolStripButton();
@@ -164,15 +164,15 @@ namespace LorroRix.App
             this.flowLayoutPanel1.WrapContents = false;
             this.flowLayoutPanel1.Layout += new System.Windows.Forms.LayoutEventHandler(this.flowLayoutPanel1_Layout);
             // 
-            // comboBox1
+            // testTypeComboBox
             // 
-            this.comboBox1.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.testBindingSource, "TestType", true));
-            this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox1.FormattingEnabled = true;
-            this.comboBox1.Location = new System.Drawing.Point(9, 124);
-            this.comboBox1.Name = "comboBox1";
-            this.comboBox1.Size = new System.Drawing.Size(238, 21);
-            this.comboBox1.TabIndex = 27;
+            this.testTypeComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.testBindingSource, "TestType", true));
+            this.testTypeComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.testTypeComboBox.FormattingEnabled = true;
+            this.testTypeComboBox.Location = new System.Drawing.Point(9, 124);
+            this.testTypeComboBox.Name = "testTypeComboBox";
+            this.testTypeComboBox.Size = new System.Drawing.Size(238, 21);
+            this.testTypeComboBox.TabIndex = 27;
             // 
             // groupBox1
             // 
@@ -180,12 +180,12 @@ namespace LorroRix.App
             | System.Windows.Forms.AnchorStyles.Left)));
             this.groupBox1.Controls.Add(this.label4);
             this.groupBox1.Controls.Add(this.label8);
-            this.groupBox1.Controls.Add(this.comboBox3);
+            this.groupBox1.Controls.Add(this.clinicianComboBox);
             this.groupBox1.Controls.Add(this.txtDiagnosis);
             this.groupBox1.Controls.Add(this.txtEarAdvantage);
             this.groupBox1.Controls.Add(this.scoresDataGridView);
             this.groupBox1.Controls.Add(this.label1);
-            this.groupBox1.Controls.Add(this.comboBox2);
+            this.groupBox1.Controls.Add(this.conditionComboBox);
             this.groupBox1.Controls.Add(label5);
             this.groupBox1.Controls.Add(this.lblClientAge);
             this.groupBox1.Controls.Add(this.label2);
@@ -194,7 +194,7 @@ namespace LorroRix.App
             this.groupBox1.Controls.Add(labelLabel);
             this.groupBox1.Controls.Add(noteLabel);
             this.groupBox1.Controls.Add(this.swapLeftForRightCheckBox);
-            this.groupBox1.Controls.Add(this.comboBox1);
+            this.groupBox1.Controls.Add(this.testTypeComboBox);
             this.groupBox1.Controls.Add(this.labelTextBox);
             this.groupBox1.Controls.Add(this.noteTextBox);
             this.groupBox1.Controls.Add(testTypeLabel);
@@ -223,18 +223,18 @@ namespace LorroRix.App
             this.label8.TabIndex = 54;
             this.label8.Text = "Interpretation:";
             // 
-            // comboBox3
+            // clinicianComboBox
             // 
-            this.comboBox3.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.testBindingSource, "ClinicianId", true));
-            this.comboBox3.DataSource = this.clinicianBindingSource;
-            this.comboBox3.DisplayMember = "Name";
-            this.comboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox3.FormattingEnabled = true;
-            this.comboBox3.Location = new System.Drawing.Point(9, 79);
-            this.comboBox3.Name = "comboBox3";
-            this.comboBox3.Size = new System.Drawing.Size(238, 21);
-            this.comboBox3.TabIndex = 58;
-            this.comboBox3.ValueMember = "ClinicianId";
+            this.clinicianComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.testBindingSource, "ClinicianId", true));
+            this.clinicianComboBox.DataSource = this.clinicianBindingSource;
+            this.clinicianComboBox.DisplayMember = "Name";
+            this.clinicianComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.clinicianComboBox.FormattingEnabled = true;
+            this.clinicianComboBox.Location = new System.Drawing.Point(9, 79);
+            this.clinicianComboBox.Name = "clinicianComboBox";
+            this.clinicianComboBox.Size = new System.Drawing.Size(238, 21);
+            this.clinicianComboBox.TabIndex = 58;
+            this.clinicianComboBox.ValueMember = "ClinicianId";
             // 
             // clinicianBindingSource
             // 
@@ -370,15 +370,15 @@ namespace LorroRix.App
             this.label1.TabIndex = 50;
             this.label1.Text = "Scores ( * outside typical limits):";
             // 
-            // comboBox2
+            // conditionComboBox
             // 
-            this.comboBox2.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.testBindingSource, "Condition", true));
-            this.comboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox2.FormattingEnabled = true;
-            this.comboBox2.Location = new System.Drawing.Point(9, 172);
-            this.comboBox2.Name = "comboBox2";
-            this.comboBox2.Size = new System.Drawing.Size(238, 21);
-            this.comboBox2.TabIndex = 48;
+            this.conditionComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.testBindingSource, "Condition", true));
+            this.conditionComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.conditionComboBox.FormattingEnabled = true;
+            this.conditionComboBox.Location = new System.Drawing.Point(9, 172);
+            this.conditionComboBox.Name = "conditionComboBox";
+            this.conditionComboBox.Size = new System.Drawing.Size(238, 21);
+            this.conditionComboBox.TabIndex = 48;
             // 
             // lblClientAge
             // 
@@ -437,7 +437,7 @@ namespace LorroRix.App
             // 
             this.ToolStripDropDownButton1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.calibrateToolStripMenuItem,
-            this.toolStripMenuItem3,
+            this.selectAudioTrackToolStripMenuItem,
             this.saveMenuItem,
             this.closeToolStripMenuItem});
             this.ToolStripDropDownButton1.Image = global::LorroRix.App.Properties.Resources.File_New;
@@ -454,13 +454,13 @@ namespace LorroRix.App
             this.calibrateToolStripMenuItem.Text = "Calibrate";
             this.calibrateToolStripMenuItem.Click += new System.EventHandler(this.btnCalibrate_Click);
             // 
-            // toolStripMenuItem3
+            // selectAudioTrackToolStripMenuItem
             // 
-            this.toolStripMenuItem3.Image = global::LorroRix.App.Properties.Resources.AudioFile_16x16;
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(181, 22);
-            this.toolStripMenuItem3.Text = "Select Audio Track...";
-            this.toolStripMenuItem3.Click += new System.EventHandler(this.btnChooseTrack_Click);
+            this.selectAudioTrackToolStripMenuItem.Image = global::LorroRix.App.Properties.Resources.AudioFile_16x16;
+            this.selectAudioTrackToolStripMenuItem.Name = "selectAudioTrackToolStripMenuItem";
+            this.selectAudioTrackToolStripMenuItem.Size = new System.Drawing.Size(181, 22);
+            this.selectAudioTrackToolStripMenuItem.Text = "Select Audio Track...";
+            this.selectAudioTrackToolStripMenuItem.Click += new System.EventHandler(this.btnChooseTrack_Click);
             // 
             // saveMenuItem
             // 
@@ -525,7 +525,7 @@ namespace LorroRix.App
         private System.Windows.Forms.TextBox noteTextBox;
         private System.Windows.Forms.CheckBox swapLeftForRightCheckBox;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
-        private System.Windows.Forms.ComboBox comboBox1;
+        private System.Windows.Forms.ComboBox testTypeComboBox;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.Label label3;
@@ -534,7 +534,7 @@ namespace LorroRix.App
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton saveToolStrip;
-        private System.Windows.Forms.ComboBox comboBox2;
+        private System.Windows.Forms.ComboBox conditionComboBox;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label8;
         private System.Windows.Forms.DataGridView scoresDataGridView;
@@ -543,10 +543,10 @@ namespace LorroRix.App
         private System.Windows.Forms.ToolStripMenuItem calibrateToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveMenuItem;
         private System.Windows.Forms.ToolStripMenuItem closeToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
+        private System.Windows.Forms.ToolStripMenuItem selectAudioTrackToolStripMenuItem;
         private System.Windows.Forms.TextBox txtDiagnosis;
         private System.Windows.Forms.TextBox txtEarAdvantage;
-        private System.Windows.Forms.ComboBox comboBox3;
+        private System.Windows.Forms.ComboBox clinicianComboBox;
         private System.Windows.Forms.BindingSource clinicianBindingSource;
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.DataGridViewTextBoxColumn OptionIndex;

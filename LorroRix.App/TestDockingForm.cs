@@ -105,24 +105,24 @@ namespace LorroRix.App
                 return;
             }
 
-            comboBox1.DisplayMember = "Value";
-            comboBox1.ValueMember = "Key";
-            comboBox1.Enabled = false;
+            testTypeComboBox.DisplayMember = "Value";
+            testTypeComboBox.ValueMember = "Key";
+            testTypeComboBox.Enabled = false;
             // Key and Value are both the enum name, so SelectedValue binds to the string TestType.
             // The test type comes from the template and can't be changed here.
-            comboBox1.DataSource = Enum.GetValues(typeof(Enums.TestType))
+            testTypeComboBox.DataSource = Enum.GetValues(typeof(Enums.TestType))
                 .Cast<Enums.TestType>().Select(p => new KeyValuePair<string, string>(p.ToString(), p.ToString())).ToList();
 
-            comboBox2.DisplayMember = "Value";
-            comboBox2.ValueMember = "Key";
+            conditionComboBox.DisplayMember = "Value";
+            conditionComboBox.ValueMember = "Key";
             // Condition can only be edited on DWT tests.
-            comboBox2.Enabled = (_test.TestType == "DWT");
+            conditionComboBox.Enabled = (_test.TestType == "DWT");
 
-            comboBox2.DataSource = Enum.GetValues(typeof(Enums.Condition))
+            conditionComboBox.DataSource = Enum.GetValues(typeof(Enums.Condition))
                 .Cast<Enums.Condition>().Select(p => new KeyValuePair<string, string>(p.ToString(), p.ToString())).ToList();
             // With no condition chosen Mono pushes DBNull, which the string refuses, and the form then
             // can't close; .NET pushes null.
-            comboBox2.DataBindings["SelectedValue"].DataSourceNullValue = null;
+            conditionComboBox.DataBindings["SelectedValue"].DataSourceNullValue = null;
 
             swapLeftForRightCheckBox.CheckedChanged += new System.EventHandler(swapLeftForRightCheckBox_CheckedChanged);
 

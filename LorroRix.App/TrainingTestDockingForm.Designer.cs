@@ -14,14 +14,14 @@ namespace LorroRix.App
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton saveToolStrip;
-        private System.Windows.Forms.ComboBox comboBox2;
+        private System.Windows.Forms.ComboBox conditionComboBox;
         private System.Windows.Forms.Label lblEarAdv;
         private System.Windows.Forms.BindingSource trainingScoresBindingSource;
         private System.Windows.Forms.ToolStripDropDownButton ToolStripDropDownButton1;
         private System.Windows.Forms.ToolStripMenuItem calibrateToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveMenuItem;
         private System.Windows.Forms.ToolStripMenuItem closeToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
+        private System.Windows.Forms.ToolStripMenuItem selectAudioTrackToolStripMenuItem;
         private Syncfusion.Windows.Forms.Tools.FlowLayout flowLayout1;
         private Syncfusion.Windows.Forms.Tools.FlowLayout flowLayout2;
         private System.Windows.Forms.Button btnAddTrainingAnswer;
@@ -62,7 +62,7 @@ namespace LorroRix.App
             this.components = new System.ComponentModel.Container();
             System.Windows.Forms.Label labelLabel;
             System.Windows.Forms.Label noteLabel;
-            System.Windows.Forms.Label testTypeLabel;
+            System.Windows.Forms.Label conditionLabel;
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.AGaugeRange aGaugeRange1 = new System.Windows.Forms.AGaugeRange();
@@ -85,7 +85,7 @@ namespace LorroRix.App
             this.trainingScoresBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.label1 = new System.Windows.Forms.Label();
             this.lblEarAdv = new System.Windows.Forms.Label();
-            this.comboBox2 = new System.Windows.Forms.ComboBox();
+            this.conditionComboBox = new System.Windows.Forms.ComboBox();
             this.lblClientAge = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
@@ -93,7 +93,7 @@ namespace LorroRix.App
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.ToolStripDropDownButton1 = new System.Windows.Forms.ToolStripDropDownButton();
             this.calibrateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.selectAudioTrackToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.closeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveToolStrip = new System.Windows.Forms.ToolStripButton();
@@ -117,7 +117,7 @@ namespace LorroRix.App
             this.windowsAudioPlayer1 = new WindowsAudioPlayer();
             labelLabel = new System.Windows.Forms.Label();
             noteLabel = new System.Windows.Forms.Label();
-            testTypeLabel = new System.Windows.Forms.Label();
+            conditionLabel = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.trainingTestBindingSource)).BeginInit();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.scoresDataGridView)).BeginInit();
@@ -148,14 +148,14 @@ namespace LorroRix.App
             noteLabel.TabIndex = 11;
             noteLabel.Text = "Note:";
             // 
-            // testTypeLabel
+            // conditionLabel
             // 
-            testTypeLabel.AutoSize = true;
-            testTypeLabel.Location = new System.Drawing.Point(6, 67);
-            testTypeLabel.Name = "testTypeLabel";
-            testTypeLabel.Size = new System.Drawing.Size(54, 13);
-            testTypeLabel.TabIndex = 23;
-            testTypeLabel.Text = "Condition:";
+            conditionLabel.AutoSize = true;
+            conditionLabel.Location = new System.Drawing.Point(6, 67);
+            conditionLabel.Name = "conditionLabel";
+            conditionLabel.Size = new System.Drawing.Size(54, 13);
+            conditionLabel.TabIndex = 23;
+            conditionLabel.Text = "Condition:";
             // 
             // labelTextBox
             // 
@@ -185,7 +185,7 @@ namespace LorroRix.App
             this.groupBox1.Controls.Add(this.scoresDataGridView);
             this.groupBox1.Controls.Add(this.label1);
             this.groupBox1.Controls.Add(this.lblEarAdv);
-            this.groupBox1.Controls.Add(this.comboBox2);
+            this.groupBox1.Controls.Add(this.conditionComboBox);
             this.groupBox1.Controls.Add(this.lblClientAge);
             this.groupBox1.Controls.Add(this.label2);
             this.groupBox1.Controls.Add(this.windowsAudioPlayer1);
@@ -194,7 +194,7 @@ namespace LorroRix.App
             this.groupBox1.Controls.Add(noteLabel);
             this.groupBox1.Controls.Add(this.labelTextBox);
             this.groupBox1.Controls.Add(this.noteTextBox);
-            this.groupBox1.Controls.Add(testTypeLabel);
+            this.groupBox1.Controls.Add(conditionLabel);
             this.groupBox1.Location = new System.Drawing.Point(12, 31);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(255, 607);
@@ -329,15 +329,15 @@ namespace LorroRix.App
             this.lblEarAdv.TabIndex = 51;
             this.lblEarAdv.Text = "EarAdv";
             // 
-            // comboBox2
+            // conditionComboBox
             // 
-            this.comboBox2.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.trainingTestBindingSource, "Condition", true));
-            this.comboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox2.FormattingEnabled = true;
-            this.comboBox2.Location = new System.Drawing.Point(6, 83);
-            this.comboBox2.Name = "comboBox2";
-            this.comboBox2.Size = new System.Drawing.Size(238, 21);
-            this.comboBox2.TabIndex = 48;
+            this.conditionComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.trainingTestBindingSource, "Condition", true));
+            this.conditionComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.conditionComboBox.FormattingEnabled = true;
+            this.conditionComboBox.Location = new System.Drawing.Point(6, 83);
+            this.conditionComboBox.Name = "conditionComboBox";
+            this.conditionComboBox.Size = new System.Drawing.Size(238, 21);
+            this.conditionComboBox.TabIndex = 48;
             // 
             // lblClientAge
             // 
@@ -388,7 +388,7 @@ namespace LorroRix.App
             // 
             this.ToolStripDropDownButton1.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.calibrateToolStripMenuItem,
-            this.toolStripMenuItem3,
+            this.selectAudioTrackToolStripMenuItem,
             this.saveMenuItem,
             this.closeToolStripMenuItem});
             this.ToolStripDropDownButton1.Image = global::LorroRix.App.Properties.Resources.File_New;
@@ -405,13 +405,13 @@ namespace LorroRix.App
             this.calibrateToolStripMenuItem.Text = "Calibrate";
             this.calibrateToolStripMenuItem.Click += new System.EventHandler(this.btnCalibrate_Click);
             // 
-            // toolStripMenuItem3
+            // selectAudioTrackToolStripMenuItem
             // 
-            this.toolStripMenuItem3.Image = global::LorroRix.App.Properties.Resources.AudioFile_16x16;
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(181, 22);
-            this.toolStripMenuItem3.Text = "Select Audio Track...";
-            this.toolStripMenuItem3.Click += new System.EventHandler(this.btnChooseTrack_Click);
+            this.selectAudioTrackToolStripMenuItem.Image = global::LorroRix.App.Properties.Resources.AudioFile_16x16;
+            this.selectAudioTrackToolStripMenuItem.Name = "selectAudioTrackToolStripMenuItem";
+            this.selectAudioTrackToolStripMenuItem.Size = new System.Drawing.Size(181, 22);
+            this.selectAudioTrackToolStripMenuItem.Text = "Select Audio Track...";
+            this.selectAudioTrackToolStripMenuItem.Click += new System.EventHandler(this.btnChooseTrack_Click);
             // 
             // saveMenuItem
             // 

@@ -86,10 +86,10 @@ namespace LorroRix.App
 
         private void TestDockingForm_Load(object sender, EventArgs e)
         {
-            comboBox2.DisplayMember = "Value";
-            comboBox2.ValueMember = "Key";
+            conditionComboBox.DisplayMember = "Value";
+            conditionComboBox.ValueMember = "Key";
             // Key and Value are both the enum name, so Condition is bound as that string.
-            comboBox2.DataSource = Enum.GetValues(typeof(Condition)).Cast<Condition>().Select(p => new { Key = p.ToString(), Value = p.ToString() }).ToList();
+            conditionComboBox.DataSource = Enum.GetValues(typeof(Condition)).Cast<Condition>().Select(p => new { Key = p.ToString(), Value = p.ToString() }).ToList();
             // Index 1 is "10", the same default used in CalculateScore.
             cmbScoreLevel.SelectedIndex = 1;
 

@@ -86,8 +86,8 @@ namespace LorroRix.Tests
                 Assert.Equal(10, Items(form).Length);
                 Assert.Equal(test.TestItems.Select(i => i.Label), Items(form).Select(c => Get<Label>(c, "lblItem").Text));
                 Assert.Equal("DWT List 1", Get<TextBox>(form, "labelTextBox").Text);
-                Assert.Equal("Dr Able", Get<ComboBox>(form, "comboBox3").Text);
-                Assert.Equal("DWT", Get<ComboBox>(form, "comboBox1").Text);
+                Assert.Equal("Dr Able", Get<ComboBox>(form, "clinicianComboBox").Text);
+                Assert.Equal("DWT", Get<ComboBox>(form, "testTypeComboBox").Text);
                 Assert.Equal(AudioConstants.DWT_List_1.AudioFile, test.AudioTrack);
                 Assert.Equal(test.AudioTrack, Get<WindowsAudioPlayer>(form, "windowsAudioPlayer1").AudioFileURL);
                 Assert.Equal(1, Score(form, 1).OptionIndex);
@@ -191,7 +191,7 @@ namespace LorroRix.Tests
                 var timer = new Timer { Interval = 300 };
                 timer.Tick += (s, e) => { timer.Stop(); PickFile(track); };
                 timer.Start();
-                Get<ToolStripMenuItem>(form, "toolStripMenuItem3").PerformClick();
+                Get<ToolStripMenuItem>(form, "selectAudioTrackToolStripMenuItem").PerformClick();
                 Assert.Equal(track, TestOf(form).AudioTrack);
                 Assert.Equal(track, Get<WindowsAudioPlayer>(form, "windowsAudioPlayer1").AudioFileURL);
 
