@@ -572,7 +572,7 @@ namespace LorroRix.App
             this.chkLeftScore.Size = new System.Drawing.Size(35, 35);
             this.chkLeftScore.TabIndex = 50;
             this.chkLeftScore.UseVisualStyleBackColor = true;
-            this.chkLeftScore.CheckedChanged += new System.EventHandler(this.chkLeftScore_CheckedChanged);
+            this.chkLeftScore.CheckedChanged += new System.EventHandler(this.chkScore_CheckedChanged);
             // 
             // chkRightScore
             // 
@@ -584,7 +584,7 @@ namespace LorroRix.App
             this.chkRightScore.Size = new System.Drawing.Size(35, 35);
             this.chkRightScore.TabIndex = 51;
             this.chkRightScore.UseVisualStyleBackColor = true;
-            this.chkRightScore.CheckedChanged += new System.EventHandler(this.chkLeftScore_CheckedChanged);
+            this.chkRightScore.CheckedChanged += new System.EventHandler(this.chkScore_CheckedChanged);
             // 
             // flowLayout3
             // 
@@ -699,8 +699,8 @@ namespace LorroRix.App
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "TrainingTestDockingForm";
             this.Text = "Training Test";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.TestDockingForm_FormClosing);
-            this.Load += new System.EventHandler(this.TestDockingForm_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.TrainingTestDockingForm_FormClosing);
+            this.Load += new System.EventHandler(this.TrainingTestDockingForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.trainingTestBindingSource)).EndInit();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

@@ -84,7 +84,7 @@ namespace LorroRix.App
             _trainingTest.TrainingScores.Add(new TrainingScore { OptionIndex = 1, TrainingTest = _trainingTest });
         }
 
-        private void TestDockingForm_Load(object sender, EventArgs e)
+        private void TrainingTestDockingForm_Load(object sender, EventArgs e)
         {
             conditionComboBox.DisplayMember = "Value";
             conditionComboBox.ValueMember = "Key";
@@ -120,7 +120,7 @@ namespace LorroRix.App
             // Nothing is saved and TestSaved is not raised when the context has no changes.
             if (_context.ChangeTracker.HasChanges())
             {
-                var result = SaveSession();
+                var result = SaveTrainingTest();
 
                 if (result.Success == false)
                 {
@@ -138,7 +138,7 @@ namespace LorroRix.App
             }
         }
 
-        private dbResult SaveSession()
+        private dbResult SaveTrainingTest()
         {
             // Validate pushes pending control edits and EndEdit commits them to the entity.
             // Without these, the last typed text could be left out of the save.
@@ -149,8 +149,7 @@ namespace LorroRix.App
 
         private void btnCalibrate_Click(object sender, EventArgs e)
         {
-            var f = new CalibrateForm();
-            f.Show();
+            new CalibrateForm().Show();
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -158,7 +157,7 @@ namespace LorroRix.App
             Close();
         }
 
-        private void TestDockingForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void TrainingTestDockingForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (_context.ChangeTracker.HasChanges())
             {
@@ -167,7 +166,7 @@ namespace LorroRix.App
                     MessageBoxIcon.Question) == DialogResult.Yes)
                 {
 
-                    var result = SaveSession();
+                    var result = SaveTrainingTest();
                     if (result.Success == false)
                     {
                         if (result.ValidationMessages != null)
@@ -253,17 +252,17 @@ namespace LorroRix.App
             // If nothing is selected, a window of 10 is used.
             var level = Convert.ToInt32(cmbScoreLevel.SelectedItem ?? "10");
 
-            var c1 = _leftScore.Count;
-            var t1 = c1 < level ? c1 : level;
-            // Takes only the newest t1 answers, where t1 is the window size or fewer while history
+            var leftAnswers = _leftScore.Count;
+            var leftWindow = leftAnswers < level ? leftAnswers : level;
+            // Takes only the newest leftWindow answers, the window size or fewer while history
             // is short. With a window of 10 and 4 answers, 3 of them ticked, the rate is 3 / 4 *
             // 100 = 75.
-            var leftRate = (float) _leftScore.Skip(Math.Max(0, c1 - t1)).Count(x => x == true)/t1*100;
+            var leftRate = (float) _leftScore.Skip(Math.Max(0, leftAnswers - leftWindow)).Count(x => x == true)/leftWindow*100;
             LeftHorizontalGauge.GaugeValue = leftRate;
 
-            var c2 = _rightScore.Count;
-            var t2 = c2 < level ? c2 : level;
-            var rightRate = (float) _rightScore.Skip(Math.Max(0, c2 - t2)).Count(x => x == true)/t2*100;
+            var rightAnswers = _rightScore.Count;
+            var rightWindow = rightAnswers < level ? rightAnswers : level;
+            var rightRate = (float) _rightScore.Skip(Math.Max(0, rightAnswers - rightWindow)).Count(x => x == true)/rightWindow*100;
             RightHorizontalGauge.GaugeValue = rightRate;
 
             var diff = leftRate - rightRate;
@@ -331,7 +330,7 @@ namespace LorroRix.App
 
             // The gauge runs from -100 to 100 with the left ear on the negative side, so a left
             // advantage is negated. A left lead of 25 puts the needle at -25, inside LeftMedium.
-            avgGauge.Value = earAdvantage == EarAdvantageKind.Left ? (float) diff*-1 : (float) diff;
+            avgGauge.Value = earAdvantage == EarAdvantageKind.Left ? diff*-1 : diff;
             // P2 multiplies by 100, so the 0–100 value is scaled down first. A diff of 25 shows as
             // 25.00 %.
             txtEarAdvPercent.Text = (diff/100).ToString("P2");
@@ -421,11 +420,11 @@ namespace LorroRix.App
             lblLevels.Text = string.Format("Running average calculated over the last {0} presentations", cmbScoreLevel.SelectedItem.ToString());
         }
 
-        private void chkLeftScore_CheckedChanged(object sender, EventArgs e)
+        private void chkScore_CheckedChanged(object sender, EventArgs e)
         {
-            var state = (CheckBox)sender;
+            var checkBox = (CheckBox)sender;
             // Both checkboxes share this handler, so it works on the sender.
-            state.Image = state.CheckState == CheckState.Checked ? Properties.Resources.Tick_Green : Properties.Resources.Tick_Gray;
+            checkBox.Image = checkBox.CheckState == CheckState.Checked ? Properties.Resources.Tick_Green : Properties.Resources.Tick_Gray;
         }
     }
 }
