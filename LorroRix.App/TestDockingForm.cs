@@ -358,13 +358,13 @@ namespace LorroRix.App
             // DD. Only the advantaged ear low gives INC or WNL. Only the
             // other ear low gives AMB or INC. Neither low gives AMB or WNL. The
             // comparisons are strict, so a score equal to a limit counts as within it.
-            if (evaluateThisEarScore < (decimal)_norm.LowDomEar)
+            if (evaluateThisEarScore < _norm.LowDomEar)
             {
                 evaluateThisEarRating = Enums.EarRating.Abnormal;
-                if (evaluateOtherEarScore < (decimal)_norm.LowNonDomEar)
+                if (evaluateOtherEarScore < _norm.LowNonDomEar)
                 {
                     evaluateOtherEarRating = Enums.EarRating.Abnormal;
-                    if (test.EarAdvantagePercentage > (decimal)_norm.HighEarAdv)
+                    if (test.EarAdvantagePercentage > _norm.HighEarAdv)
                     {
                         test.Diagnosis = Enums.Diagnosis.AMBDD.ToString("G");
                         test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.AMBDD, earAdvantage);
@@ -377,7 +377,7 @@ namespace LorroRix.App
                 }
                 else
                 {
-                    if (test.EarAdvantagePercentage > (decimal)_norm.HighEarAdv)
+                    if (test.EarAdvantagePercentage > _norm.HighEarAdv)
                     {
                         test.Diagnosis = Enums.Diagnosis.INC.ToString("G");
                         test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.INC, earAdvantage);
@@ -391,10 +391,10 @@ namespace LorroRix.App
             }
             else
             {
-                if (evaluateOtherEarScore < (decimal)_norm.LowNonDomEar)
+                if (evaluateOtherEarScore < _norm.LowNonDomEar)
                 {
                     evaluateOtherEarRating = Enums.EarRating.Abnormal;
-                    if (test.EarAdvantagePercentage > (decimal)_norm.HighEarAdv)
+                    if (test.EarAdvantagePercentage > _norm.HighEarAdv)
                     {
                         test.Diagnosis = Enums.Diagnosis.AMB.ToString("G");
                         test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.AMB, earAdvantage);
@@ -407,7 +407,7 @@ namespace LorroRix.App
                 }
                 else
                 {
-                    if (test.EarAdvantagePercentage > (decimal)_norm.HighEarAdv)
+                    if (test.EarAdvantagePercentage > _norm.HighEarAdv)
                     {
                         test.Diagnosis = Enums.Diagnosis.AMB.ToString("G");
                         test.DiagnosisResult = TestDiagnosis.GetDiagnosisResult(Enums.Diagnosis.AMB, earAdvantage);
@@ -424,7 +424,7 @@ namespace LorroRix.App
             // columns.
             score.LeftRating = earAdvantage == Enums.EarAdvantage.Left ? evaluateThisEarRating.ToString("G") : evaluateOtherEarRating.ToString("G");
             score.RightRating = earAdvantage == Enums.EarAdvantage.Right ? evaluateThisEarRating.ToString("G") : evaluateOtherEarRating.ToString("G");
-            score.EarAdvantageRating = test.EarAdvantagePercentage > (decimal)_norm.HighEarAdv ? Enums.EarRating.Abnormal.ToString("G") : Enums.EarRating.Normal.ToString("G");
+            score.EarAdvantageRating = test.EarAdvantagePercentage > _norm.HighEarAdv ? Enums.EarRating.Abnormal.ToString("G") : Enums.EarRating.Normal.ToString("G");
         }
 
         private void CalculateTestScores(Test test)
@@ -498,9 +498,7 @@ namespace LorroRix.App
 
         private void btnCalibrate_Click(object sender, EventArgs e)
         {
-            CalibrateForm calibrateForm = new CalibrateForm();
-
-            calibrateForm.Show();
+            new CalibrateForm().Show();
         }
 
         private void btnClose_Click(object sender, EventArgs e)
