@@ -45,7 +45,7 @@ namespace LorroRix.App
             // calls below load. Add an Include for any new navigation the report reads.
             dbContext.Configuration.ProxyCreationEnabled = false;
             
-            var Session = dbContext.Sessions
+            var session = dbContext.Sessions
                 .Include("Clinician")
                 .Include("Client")
                 .Include("Tests")
@@ -57,7 +57,7 @@ namespace LorroRix.App
 
             // The OK-only box always returns OK, so the form closes, and the return stops the rest
             // of loading.
-            if (Session.TestCount < 2)
+            if (session.TestCount < 2)
             {
                 if (MessageBox.Show("Two test results are required to run a report.", "Report Problem", MessageBoxButtons.OK, MessageBoxIcon.Warning) == DialogResult.OK)
                 {
@@ -66,7 +66,7 @@ namespace LorroRix.App
                 return;
             }
 
-            if (Session.Diagnosis == null || Session.EarAdvantage == null)
+            if (session.Diagnosis == null || session.EarAdvantage == null)
             {
                 if (MessageBox.Show("A session diagnosis is required before a report can be run.", "Report Problem", MessageBoxButtons.OK, MessageBoxIcon.Warning) == DialogResult.OK)
                 {
@@ -77,14 +77,14 @@ namespace LorroRix.App
 
             // Diagnosis and ear advantage are stored as enum names, and Enum.Parse throws on any
             // other text.
-            var sessionDiagnosis = (Diagnosis)Enum.Parse(typeof(Diagnosis), Session.Diagnosis);
-            var sessionEarAdvantage = (EarAdvantage)Enum.Parse(typeof(EarAdvantage), Session.EarAdvantage);
+            var sessionDiagnosis = (Diagnosis)Enum.Parse(typeof(Diagnosis), session.Diagnosis);
+            var sessionEarAdvantage = (EarAdvantage)Enum.Parse(typeof(EarAdvantage), session.EarAdvantage);
             // Set on the entity before binding so the report can read the combined result.
-            Session.DiagnosisResult = SessionDiagnosis.GetDiagnosisResult(sessionDiagnosis, sessionEarAdvantage);
+            session.DiagnosisResult = SessionDiagnosis.GetDiagnosisResult(sessionDiagnosis, sessionEarAdvantage);
 
             // Only the test of this type flagged as the session diagnosis is reported. If several
             // are flagged, the first one wins.
-            var dwTest = Session.Tests.Where(x => x.TestType == TestType.DWT.ToString("G") && x.IsSessionDiagnosis).FirstOrDefault();
+            var dwTest = session.Tests.Where(x => x.TestType == TestType.DWT.ToString("G") && x.IsSessionDiagnosis).FirstOrDefault();
             if (dwTest == null || dwTest.Diagnosis == null)
             {
                 if (MessageBox.Show("A diagnosed DWT test marked as session diagnosis is required to run a report.", "Report Problem", MessageBoxButtons.OK, MessageBoxIcon.Warning) == DialogResult.OK)
@@ -99,7 +99,7 @@ namespace LorroRix.App
             // Age is capped at 12 for the norm lookup, so a 15-year-old gets the age-12 norm.
             var dwNorm = dbContext.Norms.GetNorm(1, dwTest.TestType, dwTest.Session.Client.Gender, dwTest.AgeInYears > 12 ? 12 : dwTest.AgeInYears);
 
-            var rdTest = Session.Tests.Where(x => x.TestType == TestType.RDDT.ToString("G") && x.IsSessionDiagnosis).FirstOrDefault();
+            var rdTest = session.Tests.Where(x => x.TestType == TestType.RDDT.ToString("G") && x.IsSessionDiagnosis).FirstOrDefault();
             if (rdTest == null || rdTest.Diagnosis == null)
             {
                 if (MessageBox.Show("A diagnosed RDDT test marked as session diagnosis is required to run a report.", "Report Problem", MessageBoxButtons.OK, MessageBoxIcon.Warning) == DialogResult.OK)
@@ -115,29 +115,21 @@ namespace LorroRix.App
 
             // Each name must match a dataset name in the embedded SessionReport.rdlc exactly,
             // including "RddTest" and "DwtScores".
-            ReportDataSource sessionDataSource = new ReportDataSource("Session", new List<Session>() { Session });
-            reportViewer1.LocalReport.DataSources.Add(sessionDataSource);
+            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("Session", new List<Session>() { session }));
 
-            ReportDataSource clientDataSource = new ReportDataSource("Client", new List<Client>() { Session.Client });
-            reportViewer1.LocalReport.DataSources.Add(clientDataSource);
+            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("Client", new List<Client>() { session.Client }));
 
-            ReportDataSource dwTestDataSource = new ReportDataSource("DwTest", new List<Test>() { dwTest });
-            reportViewer1.LocalReport.DataSources.Add(dwTestDataSource);
+            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DwTest", new List<Test>() { dwTest }));
 
-            ReportDataSource rdTestDataSource = new ReportDataSource("RddTest", new List<Test>() { rdTest });
-            reportViewer1.LocalReport.DataSources.Add(rdTestDataSource);
+            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("RddTest", new List<Test>() { rdTest }));
 
-            ReportDataSource dwtScoresDataSource = new ReportDataSource("DwtScores", dwTest.Scores);
-            reportViewer1.LocalReport.DataSources.Add(dwtScoresDataSource);
+            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DwtScores", dwTest.Scores));
 
-            ReportDataSource rddtScoresDataSource = new ReportDataSource("RddtScores", rdTest.Scores);
-            reportViewer1.LocalReport.DataSources.Add(rddtScoresDataSource);
+            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("RddtScores", rdTest.Scores));
 
-            ReportDataSource dwNormDataSource = new ReportDataSource("DwNorm", new List<Norm>() { dwNorm });
-            reportViewer1.LocalReport.DataSources.Add(dwNormDataSource);
+            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("DwNorm", new List<Norm>() { dwNorm }));
 
-            ReportDataSource rdNormDataSource = new ReportDataSource("RddNorm", new List<Norm>() { rdNorm });
-            reportViewer1.LocalReport.DataSources.Add(rdNormDataSource);
+            reportViewer1.LocalReport.DataSources.Add(new ReportDataSource("RddNorm", new List<Norm>() { rdNorm }));
 
             reportViewer1.RefreshReport();
         }
