@@ -173,19 +173,16 @@ namespace LorroRix.App.Constants
         /// it, not yet attached to any database context. Throws if the file is missing or its XML
         /// does not match the Test contract.
         /// </summary>
-        public LorroRix.DB.Test LoadTest(string TestPath)
+        public LorroRix.DB.Test LoadTest(string testPath)
         {
-            LorroRix.DB.Test _test = null;
-            using (var stream = System.IO.File.OpenRead(TestPath))
+            using (var stream = System.IO.File.OpenRead(testPath))
             {
                 // Uses the default reader quotas, so oversized templates are rejected while
                 // reading rather than loaded in full.
                 System.Xml.XmlDictionaryReader reader = System.Xml.XmlDictionaryReader.CreateTextReader(stream, new System.Xml.XmlDictionaryReaderQuotas());
                 System.Runtime.Serialization.DataContractSerializer ser = new System.Runtime.Serialization.DataContractSerializer(typeof(LorroRix.DB.Test));
-                _test = (LorroRix.DB.Test)ser.ReadObject(reader);
+                return (LorroRix.DB.Test)ser.ReadObject(reader);
             }
-
-            return _test;
         }
     }
 
