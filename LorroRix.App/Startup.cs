@@ -20,37 +20,37 @@ namespace LorroRix.App
         /// </summary>
         public bool SetupApplication()
         {
-            //    ' Ensure app data folder
+            // Ensure app data folder
             if (!Directory.Exists(Locations.AppDataFolder))
             {
                 Directory.CreateDirectory(Locations.AppDataFolder);
             }
 
-            //    ' Ensure folder for db
+            // Ensure folder for db
             if (!Directory.Exists(Locations.DataBaseFolder))
             {
                 Directory.CreateDirectory(Locations.DataBaseFolder);
             }
 
-            //    ' Ensure log folder
+            // Ensure log folder
             if (!Directory.Exists(Locations.LogFolder))
             {
                 Directory.CreateDirectory(Locations.LogFolder);
             }
 
-            //' Ensure folder for sound files
+            // Ensure folder for sound files
             if (!Directory.Exists(Locations.AudioFolder))
             {
                 Directory.CreateDirectory(Locations.AudioFolder);
             }
 
-            //' Ensure folder for test files
+            // Ensure folder for test files
             if (!Directory.Exists(Locations.TestsFolder))
             {
                 Directory.CreateDirectory(Locations.TestsFolder);
             }
 
-            //    ' Set Data Directory for use in EF connection string
+            // Set Data Directory for use in EF connection string
             AppDomain.CurrentDomain.SetData("DataDirectory", Locations.DataBaseFolder);
 
             // setup log file:
