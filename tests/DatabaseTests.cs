@@ -16,7 +16,7 @@ namespace LorroRix.Tests
 {
     public class DatabaseTests
     {
-        #region Jobs
+        #region Set-up, model, saving and removal
 
         [Fact]
         public void FirstStart_MakesFoldersAndDatabase_AndRunsEachUpdateOnce()
@@ -187,7 +187,7 @@ namespace LorroRix.Tests
 
         #endregion
 
-        #region Rules the jobs rest on
+        #region Validation, versions and norms
 
         [Fact]
         public void InitializeDB_MissingFileIsNotCreated_MissingTableReadsAsVersionZero()
