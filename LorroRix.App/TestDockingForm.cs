@@ -101,7 +101,7 @@ namespace LorroRix.App
             if (_test is null)
             {
                 // no test loaded, disable form controls
-                foreach (var c in Controls) { ((Control)c).Enabled = false; }
+                foreach (Control c in Controls) { c.Enabled = false; }
                 return;
             }
 
@@ -142,14 +142,14 @@ namespace LorroRix.App
             Test test = null;
             try
             {
-                using (FileStream reader = System.IO.File.OpenRead(audioTest.Template))
+                using (FileStream stream = System.IO.File.OpenRead(audioTest.Template))
                 {
                     //http://msdn.microsoft.com/en-us/library/bb412170.aspx
-                    var r = XmlDictionaryReader.CreateTextReader(reader, new XmlDictionaryReaderQuotas());
+                    var reader = XmlDictionaryReader.CreateTextReader(stream, new XmlDictionaryReaderQuotas());
                     var ser = new DataContractSerializer(typeof(LorroRix.DB.Test));
 
                     // Deserialize the data and read it from the instance.
-                    test = (Test)ser.ReadObject(r);
+                    test = (Test)ser.ReadObject(reader);
                 }
 
                 // The template supplies the items. Creation time, test type and audio track come
