@@ -43,8 +43,8 @@ namespace LorroRix.App
         private System.Windows.Forms.Panel panel6;
         private System.Windows.Forms.Panel panel7;
         private System.Windows.Forms.TextBox txtEarAdvPercent;
-        private System.Windows.Forms.TextBox txtLeftEarAdv;
-        private System.Windows.Forms.TextBox txtRightEarAdv;
+        private System.Windows.Forms.TextBox txtLeftEarScore;
+        private System.Windows.Forms.TextBox txtRightEarScore;
         private LorroRix.App.Controls.HorizontalGauge LeftHorizontalGauge;
         private LorroRix.App.Controls.HorizontalGauge RightHorizontalGauge;
 
@@ -109,8 +109,8 @@ namespace LorroRix.App
             this.flowLayout3 = new Syncfusion.Windows.Forms.Tools.FlowLayout(this.components);
             this.panel6 = new System.Windows.Forms.Panel();
             this.panel7 = new System.Windows.Forms.Panel();
-            this.txtLeftEarAdv = new System.Windows.Forms.TextBox();
-            this.txtRightEarAdv = new System.Windows.Forms.TextBox();
+            this.txtLeftEarScore = new System.Windows.Forms.TextBox();
+            this.txtRightEarScore = new System.Windows.Forms.TextBox();
             this.txtEarAdvPercent = new System.Windows.Forms.TextBox();
             this.RightHorizontalGauge = new LorroRix.App.Controls.HorizontalGauge();
             this.LeftHorizontalGauge = new LorroRix.App.Controls.HorizontalGauge();
@@ -606,8 +606,8 @@ namespace LorroRix.App
             // 
             this.panel7.Controls.Add(this.RightHorizontalGauge);
             this.panel7.Controls.Add(this.LeftHorizontalGauge);
-            this.panel7.Controls.Add(this.txtLeftEarAdv);
-            this.panel7.Controls.Add(this.txtRightEarAdv);
+            this.panel7.Controls.Add(this.txtLeftEarScore);
+            this.panel7.Controls.Add(this.txtRightEarScore);
             this.panel7.Controls.Add(this.txtEarAdvPercent);
             this.panel7.Controls.Add(this.label11);
             this.panel7.Controls.Add(this.btnAddTrainingAnswer);
@@ -620,31 +620,31 @@ namespace LorroRix.App
             this.panel7.Size = new System.Drawing.Size(532, 121);
             this.panel7.TabIndex = 50;
             // 
-            // txtLeftEarAdv
+            // txtLeftEarScore
             // 
-            this.txtLeftEarAdv.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.txtLeftEarAdv.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtLeftEarAdv.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtLeftEarAdv.ForeColor = System.Drawing.Color.MediumBlue;
-            this.txtLeftEarAdv.Location = new System.Drawing.Point(58, 38);
-            this.txtLeftEarAdv.Name = "txtLeftEarAdv";
-            this.txtLeftEarAdv.Size = new System.Drawing.Size(104, 25);
-            this.txtLeftEarAdv.TabIndex = 55;
-            this.txtLeftEarAdv.Text = "0.00 %";
-            this.txtLeftEarAdv.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtLeftEarScore.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.txtLeftEarScore.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtLeftEarScore.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftEarScore.ForeColor = System.Drawing.Color.MediumBlue;
+            this.txtLeftEarScore.Location = new System.Drawing.Point(58, 38);
+            this.txtLeftEarScore.Name = "txtLeftEarScore";
+            this.txtLeftEarScore.Size = new System.Drawing.Size(104, 25);
+            this.txtLeftEarScore.TabIndex = 55;
+            this.txtLeftEarScore.Text = "0.00 %";
+            this.txtLeftEarScore.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
-            // txtRightEarAdv
+            // txtRightEarScore
             // 
-            this.txtRightEarAdv.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.txtRightEarAdv.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.txtRightEarAdv.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRightEarAdv.ForeColor = System.Drawing.Color.Firebrick;
-            this.txtRightEarAdv.Location = new System.Drawing.Point(314, 38);
-            this.txtRightEarAdv.Name = "txtRightEarAdv";
-            this.txtRightEarAdv.Size = new System.Drawing.Size(104, 25);
-            this.txtRightEarAdv.TabIndex = 54;
-            this.txtRightEarAdv.Text = "0.00 %";
-            this.txtRightEarAdv.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+            this.txtRightEarScore.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.txtRightEarScore.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txtRightEarScore.Font = new System.Drawing.Font("Microsoft Sans Serif", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRightEarScore.ForeColor = System.Drawing.Color.Firebrick;
+            this.txtRightEarScore.Location = new System.Drawing.Point(314, 38);
+            this.txtRightEarScore.Name = "txtRightEarScore";
+            this.txtRightEarScore.Size = new System.Drawing.Size(104, 25);
+            this.txtRightEarScore.TabIndex = 54;
+            this.txtRightEarScore.Text = "0.00 %";
+            this.txtRightEarScore.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
             // txtEarAdvPercent
             // 

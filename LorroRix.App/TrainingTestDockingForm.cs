@@ -338,8 +338,8 @@ namespace LorroRix.App
             txtEarAdvPercent.ForeColor = earAdvantage == EarAdvantageKind.Left
                 ? System.Drawing.Color.MediumBlue
                 : System.Drawing.Color.Firebrick;
-            txtLeftEarAdv.Text = (leftRate/100).ToString("P2");
-            txtRightEarAdv.Text = (rightRate/100).ToString("P2");
+            txtLeftEarScore.Text = (leftRate/100).ToString("P2");
+            txtRightEarScore.Text = (rightRate/100).ToString("P2");
 
             scoresDataGridView.Refresh();
         }

@@ -54,7 +54,7 @@ namespace LorroRix.Tests
         private static string P(double percent) => (percent / 100).ToString("P2");
 
         private static string[] Shown(TrainingTestDockingForm form) =>
-            new[] { "txtLeftEarAdv", "txtRightEarAdv", "txtEarAdvPercent" }.Select(n => Get<TextBox>(form, n).Text).ToArray();
+            new[] { "txtLeftEarScore", "txtRightEarScore", "txtEarAdvPercent" }.Select(n => Get<TextBox>(form, n).Text).ToArray();
 
         private static void CloseWithout(TrainingTestDockingForm form) => Ui.Answer(DialogResult.No, form.Close);
 
@@ -132,7 +132,7 @@ namespace LorroRix.Tests
                 Answer(form, true, false);
                 // The last five answers are all ticked; over all six answers it is five of six.
                 Assert.Equal(100, Get<HorizontalGauge>(form, "LeftHorizontalGauge").GaugeValue, 3);
-                Assert.Equal(P(100), Get<TextBox>(form, "txtLeftEarAdv").Text);
+                Assert.Equal(P(100), Get<TextBox>(form, "txtLeftEarScore").Text);
                 Assert.Equal(83.33, Math.Round((double) Score(form).LeftScorePercentage, 2));
                 CloseWithout(form);
             });
