@@ -32,7 +32,7 @@ namespace LorroRix.App
            // Runs setup on a thread-pool thread while the splash and main window start, so the UI
            // does not wait for it. If setup throws, the continuation hands the error to the
            // unhandled exception handler, which logs it and exits.
-           var startupTask = Task.Factory.StartNew(() => new Startup().SetupApplication()).ContinueWith(t=> { if (t.IsFaulted) UnhandledExceptionHandler(t, new System.UnhandledExceptionEventArgs(t.Exception, false)); else Trace.TraceInformation("Startup tasks completed: " + t.Result.ToString()); });
+           Task.Factory.StartNew(() => new Startup().SetupApplication()).ContinueWith(t=> { if (t.IsFaulted) UnhandledExceptionHandler(t, new System.UnhandledExceptionEventArgs(t.Exception, false)); else Trace.TraceInformation("Startup tasks completed: " + t.Result.ToString()); });
             // Blocks until the application shuts down. The base class shows the splash screen,
             // then the main form, and it uses the STA thread marked on Main.
             new SplashScreenUsingVBFramework().Run(args);
