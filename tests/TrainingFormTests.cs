@@ -51,7 +51,7 @@ namespace LorroRix.Tests
             Get<Button>(form, "btnAddTrainingAnswer").PerformClick();
         }
 
-        private static string P(double percent) => (percent / 100).ToString("P2");
+        private static string Percent(double percent) => (percent / 100).ToString("P2");
 
         private static string[] Shown(TrainingTestDockingForm form) =>
             new[] { "txtLeftEarScore", "txtRightEarScore", "txtEarAdvPercent" }.Select(n => Get<TextBox>(form, n).Text).ToArray();
@@ -103,7 +103,7 @@ namespace LorroRix.Tests
                     // Fewer answers than the window of 10: the running rates are the cumulative ones.
                     Assert.Equal(leftPct, Get<HorizontalGauge>(form, "LeftHorizontalGauge").GaugeValue, 3);
                     Assert.Equal(rightPct, Get<HorizontalGauge>(form, "RightHorizontalGauge").GaugeValue, 3);
-                    Assert.Equal(new[] { P(leftPct), P(rightPct), P(advantage) }, Shown(form));
+                    Assert.Equal(new[] { Percent(leftPct), Percent(rightPct), Percent(advantage) }, Shown(form));
                     Assert.Equal(side == "Left" ? -advantage : advantage, dial.Value, 3);
                     Assert.Equal(new[] { range }, dial.GaugeRanges.Where(r => r.Color != Color.WhiteSmoke).Select(r => r.Name));
                     Assert.Equal(colour, dial.GaugeRanges.FindByName(range).Color);
@@ -132,7 +132,7 @@ namespace LorroRix.Tests
                 Answer(form, true, false);
                 // The last five answers are all ticked; over all six answers it is five of six.
                 Assert.Equal(100, Get<HorizontalGauge>(form, "LeftHorizontalGauge").GaugeValue, 3);
-                Assert.Equal(P(100), Get<TextBox>(form, "txtLeftEarScore").Text);
+                Assert.Equal(Percent(100), Get<TextBox>(form, "txtLeftEarScore").Text);
                 Assert.Equal(83.33, Math.Round((double) Score(form).LeftScorePercentage, 2));
                 CloseWithout(form);
             });
@@ -175,7 +175,7 @@ namespace LorroRix.Tests
                 Assert.Equal((2, 1, 1, "None"), (score.TotalOptions, score.LeftSelectedOptions, score.RightSelectedOptions, score.EarAdvantage));
                 Assert.Equal((50m, 50m, 0m), (score.LeftScorePercentage, score.RightScorePercentage, score.EarAdvantagePercentage));
                 var row = Get<DataGridView>(reopened, "scoresDataGridView").Rows.Cast<DataGridViewRow>().Single();
-                Assert.Equal((P(50), P(50)), (row.Cells["LeftScorePercentage"].FormattedValue, row.Cells["RightScorePercentage"].FormattedValue));
+                Assert.Equal((Percent(50), Percent(50)), (row.Cells["LeftScorePercentage"].FormattedValue, row.Cells["RightScorePercentage"].FormattedValue));
                 Assert.Empty(Ui.Answer(DialogResult.No, reopened.Close));
 
                 // The shown stored score is no answer: the running rate counts this form's answers only.
