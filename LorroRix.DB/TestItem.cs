@@ -26,8 +26,8 @@ namespace LorroRix.DB
 
 
         /// <summary>
-        /// SwapLeftForRight and the two scores carry no mapping of their own in the code shown
-        /// here.
+        /// SwapLeftForRight and the two scores are not stored: the test form sets them while the
+        /// test is open.
         /// </summary>
         public bool SwapLeftForRight { get; set; }
 
